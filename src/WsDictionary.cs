@@ -1,6 +1,7 @@
 using VALRELIO.Runtime.Ioc;
 using VALRELIO.Runtime.Ioc.Dictionary.Model;
 using VALRELIO.Services.Dictionary.Interface.DictionaryServiceReference;
+using MultiLangInfo = VALRELIO.Runtime.Ioc.Dictionary.Model.MultiLangInfo;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -43,6 +43,57 @@ namespace VALRELIO.Services.Dictionary.Interface.DictionaryServiceReference {
     [DebuggerStepThroughAttribute()]
     [GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [EditorBrowsableAttribute(EditorBrowsableState.Advanced)]
+    [DataContractAttribute(Namespace="http://dictionary.example/")]
+    public class GetDictionaryByGuidRequestBody {
+        
+        [DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string guid;
+        
+        public GetDictionaryByGuidRequestBody() {
+        }
+        
+        public GetDictionaryByGuidRequestBody(string guid) {
+            this.guid = guid;
+        }
+    }
+    
+    [DebuggerStepThroughAttribute()]
+    [GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [EditorBrowsableAttribute(EditorBrowsableState.Advanced)]
+    [DataContractAttribute(Namespace="http://dictionary.example/")]
+    public class GetDictionaryByGuidResponseBody {
+        
+        [DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public LocalDictionary GetDictionaryByGuidResult;
+        
+        public GetDictionaryByGuidResponseBody() {
+        }
+        
+        public GetDictionaryByGuidResponseBody(LocalDictionary GetDictionaryByGuidResult) {
+            this.GetDictionaryByGuidResult = GetDictionaryByGuidResult;
+        }
+    }
+    
+    [GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [DebuggerStepThroughAttribute()]
+    [EditorBrowsableAttribute(EditorBrowsableState.Advanced)]
+    [MessageContractAttribute(IsWrapped=false)]
+    public class GetAllRootCategoriesRequest {
+        
+        [MessageBodyMemberAttribute(Name="GetAllRootCategories", Namespace="http://dictionary.example/", Order=0)]
+        public GetAllRootCategoriesRequestBody Body;
+        
+        public GetAllRootCategoriesRequest() {
+        }
+        
+        public GetAllRootCategoriesRequest(GetAllRootCategoriesRequestBody Body) {
+            this.Body = Body;
+        }
+    }
+    
+    [DebuggerStepThroughAttribute()]
+    [GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [EditorBrowsableAttribute(EditorBrowsableState.Advanced)]
     [DataContractAttribute]
     public class GetAllRootCategoriesRequestBody {
         
@@ -84,6 +135,23 @@ namespace VALRELIO.Services.Dictionary.Interface.DictionaryServiceReference {
         }
     }
     
+    [GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [DebuggerStepThroughAttribute()]
+    [EditorBrowsableAttribute(EditorBrowsableState.Advanced)]
+    [MessageContractAttribute(IsWrapped=false)]
+    public class AddDictionaryRequest {
+        
+        [MessageBodyMemberAttribute(Name="AddDictionary", Namespace="http://dictionary.example/", Order=0)]
+        public AddDictionaryRequestBody Body;
+        
+        public AddDictionaryRequest() {
+        }
+        
+        public AddDictionaryRequest(AddDictionaryRequestBody Body) {
+            this.Body = Body;
+        }
+    }
+    
     [DebuggerStepThroughAttribute()]
     [GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [EditorBrowsableAttribute(EditorBrowsableState.Advanced)]
@@ -101,23 +169,45 @@ namespace VALRELIO.Services.Dictionary.Interface.DictionaryServiceReference {
         }
     }
     
+    [GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [DebuggerStepThroughAttribute()]
+    [EditorBrowsableAttribute(EditorBrowsableState.Advanced)]
+    [MessageContractAttribute(IsWrapped=false)]
+    public class AddDictionaryResponse {
+        
+        [MessageBodyMemberAttribute(Name="AddDictionaryResponse", Namespace="http://dictionary.example/", Order=0)]
+        public AddDictionaryResponseBody Body;
+        
+        public AddDictionaryResponse() {
+        }
+        
+        public AddDictionaryResponse(AddDictionaryResponseBody Body) {
+            this.Body = Body;
+        }
+    }
+    
+    [DebuggerStepThroughAttribute()]
+    [GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [EditorBrowsableAttribute(EditorBrowsableState.Advanced)]
+    [DataContractAttribute(Namespace="http://dictionary.example/")]
+    public class AddDictionaryResponseBody {
+        
+        [DataMemberAttribute(Order=0)]
+        public bool AddDictionaryResult;
+        
+        public AddDictionaryResponseBody() {
+        }
+        
+        public AddDictionaryResponseBody(bool AddDictionaryResult) {
+            this.AddDictionaryResult = AddDictionaryResult;
+        }
+    }
+    
     [DebuggerStepThroughAttribute()]
     [GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public class DictionaryServiceSoapClient : System.ServiceModel.ClientBase<DictionaryServiceSoap>, DictionaryServiceSoap {
         
         public DictionaryServiceSoapClient() {
-        }
-        
-        public DictionaryServiceSoapClient(string endpointConfigurationName) : 
-                base(endpointConfigurationName) {
-        }
-        
-        public DictionaryServiceSoapClient(string endpointConfigurationName, string remoteAddress) : 
-                base(endpointConfigurationName, remoteAddress) {
-        }
-        
-        public DictionaryServiceSoapClient(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
-                base(endpointConfigurationName, remoteAddress) {
         }
         
         public DictionaryServiceSoapClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 

@@ -111,12 +111,10 @@ namespace VALRELIO.Services.Dictionary
                 if (Object.Equals(_allDataItems, null))
                 {
                     _allDataItems = new List<IDictionaryDataItem>();
-                    // Only the entries in WsRootDataItems are wrapped, so this list holds root
-                    // entries unless the service places deeper items there; children are reached
-                    // through each item's ChildDataItems.
-                    foreach (var rootDataItem in _dictionaryInfo.WsRootDataItems)
+                    // Every item at every level is wrapped; RootDataItems filters the level-0 ones.
+                    foreach (var dataItem in _dictionaryInfo.WsAllDataItems)
                     {
-                        this._allDataItems.Add(new WsDictionaryDataItem(rootDataItem));
+                        this._allDataItems.Add(new WsDictionaryDataItem(dataItem));
                     }
                 }
 

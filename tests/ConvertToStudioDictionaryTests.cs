@@ -1,7 +1,4 @@
-using System.Globalization;
 using System.Linq;
-using VALRELIO.Runtime.Metadata.Model;
-using VALRELIO.Runtime.Metadata.Model.DataDict;
 using VALRELIO.Services.Dictionary.Interface;
 using Xunit;
 
@@ -12,18 +9,7 @@ namespace VALRELIO.Services.Dictionary.Tests
         [Fact]
         public void MergesLanguagesAndGuidsEveryItemByDictionaryName()
         {
-            var data = new DataDictInfo
-            {
-                FullName = "Demo.Colors",
-                Alias = new MultilingualField { { new CultureInfo("en-US"), "Colors" } },
-                Description = new MultilingualField { { new CultureInfo("en-US"), "Colour codes" }, { new CultureInfo("fr-FR"), "Codes couleur" } }
-            };
-            var red = new DataDictItemInfo { Name = "Red" };
-            red.Children.Add(new DataDictItemInfo { Name = "DarkRed" });
-            data.Items.Add(red);
-            data.Items.Add(new DataDictItemInfo { Name = "Blue" });
-
-            var result = RemoteDictionaryService.ConvertToStudioDictionary(data);
+            var result = RemoteDictionaryService.ConvertToStudioDictionary(SampleDictionary.Colors());
 
             Assert.Equal(new[] { "en-US", "fr-FR" }, result.MultiLangProperties.Select(m => m.LangName));
             Assert.Equal("Colors", result.MultiLangProperties[0].Value);

@@ -112,9 +112,9 @@ namespace VALRELIO.Services.Dictionary
                 {
                     _allDataItems = new List<IDictionaryDataItem>();
                     // Every item at every level is wrapped; RootDataItems filters the level-0 ones.
-                    foreach (var dataItem in _dictionaryInfo.WsAllDataItems)
+                    foreach (var rootDataItem in _dictionaryInfo.WsAllDataItems)
                     {
-                        this._allDataItems.Add(new WsDictionaryDataItem(dataItem));
+                        this._allDataItems.Add(new WsDictionaryDataItem(rootDataItem));
                     }
                 }
 

@@ -37,7 +37,7 @@ namespace VALRELIO.Services.Dictionary
         /// <returns></returns>
         public static List<IDictionaryModuleTree> GetAllRootCategory(string url)
         {
-            _listCategoty = new List<IDictionaryModuleTree>();
+            var listCategoty = new List<IDictionaryModuleTree>();
             // The buffer pool, buffer and received-message limits are raised to int.MaxValue so
             // that large category lists are not rejected by the binding's default size limits.
             var mbinding = new BasicHttpBinding();
@@ -61,11 +61,11 @@ namespace VALRELIO.Services.Dictionary
             {
                 // Each tree node keeps the same client, so it can make further calls through it
                 // after this method returns.
-                _listCategoty.Add(new WsModuleTree(item, mClient));
+                listCategoty.Add(new WsModuleTree(item, mClient));
             }
 
             // An empty service result gives an empty list, not null.
-            return _listCategoty;
+            return listCategoty;
         }
 
         //发布数据字典
@@ -89,14 +89,24 @@ namespace VALRELIO.Services.Dictionary
             var xsSubmit = new XmlSerializer(typeof(StudioDictionary));
             xsSubmit.Serialize(XmlWriter.Create(ssb), studioInfo);
 
-            // The service's boolean reply is returned unchanged as the publish result.
-            return mClient.AddDictionary(ssb.ToString());
+            // The service's boolean reply is returned unchanged as the publish result; the client
+            // is closed after the call, or aborted when the call throws.
+            try
+            {
+                var result = mClient.AddDictionary(ssb.ToString());
+                mClient.Close();
+                return result;
+            }
+            catch
+            {
+                mClient.Abort();
+                throw;
+            }
         }
 
         #region Private
 
         private static string _dictionaryServicesUrl = @"/services/dictionary/Services/DictionaryService.asmx";
-        private static List<IDictionaryModuleTree> _listCategoty = null;        
 
         #endregion
     }

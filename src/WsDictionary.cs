@@ -22,9 +22,21 @@ namespace VALRELIO.Services.Dictionary
         public WsDictionary(string url, string dictGuid)
         {
             // A fresh BasicHttpBinding is built in code, so no client configuration section is
-            // read; the service is called once, here in the constructor.
-            var dic = new DictionaryServiceSoapClient(new System.ServiceModel.BasicHttpBinding(), new System.ServiceModel.EndpointAddress(url));
-            _dictionaryInfo = dic.GetDictionaryByGuid(dictGuid);
+            // read; its size limits are raised as the factory's are, so large dictionaries are not
+            // rejected. The service is called once, here in the constructor, and the client is
+            // closed after the call, or aborted when the call throws.
+            var binding = new System.ServiceModel.BasicHttpBinding { MaxBufferPoolSize = int.MaxValue, MaxBufferSize = int.MaxValue, MaxReceivedMessageSize = int.MaxValue };
+            var dic = new DictionaryServiceSoapClient(binding, new System.ServiceModel.EndpointAddress(url));
+            try
+            {
+                _dictionaryInfo = dic.GetDictionaryByGuid(dictGuid);
+                dic.Close();
+            }
+            catch
+            {
+                dic.Abort();
+                throw;
+            }
         }
 
         public WsDictionary(LocalDictionary dictionaryInfo)

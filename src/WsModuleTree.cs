@@ -45,8 +45,7 @@ namespace VALRELIO.Services.Dictionary
                     {
                         // Each sub-dictionary is fetched by its DictGlobalCode, passed as the guid
                         // argument. The category's summary entry is not wrapped directly.
-                        VALRELIO.Services.Dictionary.Interface.DictionaryServiceReference.LocalDictionary localDictionary1=_ws.GetDictionaryByGuid(sub.DictGlobalCode);
-                        _subDictionaries.Add(new WsDictionary(localDictionary1));
+                        _subDictionaries.Add(new WsDictionary(_ws.GetDictionaryByGuid(sub.DictGlobalCode)));
                     }
                 }
                 return _subDictionaries;

@@ -37,7 +37,7 @@ namespace VALRELIO.Services.Dictionary
         /// <returns></returns>
         public static List<IDictionaryModuleTree> GetAllRootCategory(string url)
         {
-            var listCategoty = new List<IDictionaryModuleTree>();
+            var listCategory = new List<IDictionaryModuleTree>();
             // The buffer pool, buffer and received-message limits are raised to int.MaxValue so
             // that large category lists are not rejected by the binding's default size limits.
             var mbinding = new BasicHttpBinding();
@@ -61,11 +61,11 @@ namespace VALRELIO.Services.Dictionary
             {
                 // Each tree node keeps the same client, so it can make further calls through it
                 // after this method returns.
-                listCategoty.Add(new WsModuleTree(item, mClient));
+                listCategory.Add(new WsModuleTree(item, mClient));
             }
 
             // An empty service result gives an empty list, not null.
-            return listCategoty;
+            return listCategory;
         }
 
         //发布数据字典

@@ -16,7 +16,7 @@ namespace VALRELIO.Services.Dictionary
     {
 
         LocalDictionary _dictionaryInfo;
-        List<MultiLangInfo> _multiLangPropertis;
+        List<MultiLangInfo> _multiLangProperties;
         List<IDictionaryDataItem> _allDataItems;
 
         public WsDictionary(string url, string dictGuid)
@@ -50,18 +50,18 @@ namespace VALRELIO.Services.Dictionary
             {
                 // Built on first access and cached; later changes to the wrapped LocalDictionary
                 // are not reflected.
-                if (Object.Equals(_multiLangPropertis, null))
+                if (Object.Equals(_multiLangProperties, null))
                 {
-                    _multiLangPropertis = new List<MultiLangInfo>();
+                    _multiLangProperties = new List<MultiLangInfo>();
                     foreach (var langInfo in _dictionaryInfo.MultiLangProperties)
                     {
                         // LangID is converted to its string form because MultiLangInfo holds it as
                         // a string.
-                        _multiLangPropertis.Add(new MultiLangInfo { Value = langInfo.Value, LangName = langInfo.LangName, LangID = langInfo.LangID.ToString(), DefaultValue = langInfo.DefaultValue, DefaultDesc = langInfo.DefaultDesc, Desc = langInfo.Desc });
+                        _multiLangProperties.Add(new MultiLangInfo { Value = langInfo.Value, LangName = langInfo.LangName, LangID = langInfo.LangID.ToString(), DefaultValue = langInfo.DefaultValue, DefaultDesc = langInfo.DefaultDesc, Desc = langInfo.Desc });
                     }
                 }
 
-                return _multiLangPropertis;
+                return _multiLangProperties;
             }
         }
 

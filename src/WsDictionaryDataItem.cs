@@ -15,7 +15,7 @@ namespace VALRELIO.Services.Dictionary
     {
 
         LocalDictionaryDataItem _item;
-        List<MultiLangInfo> _multiLangPropertis;
+        List<MultiLangInfo> _multiLangProperties;
         List<IDictionaryDataItem> _childDataItems;
 
 
@@ -30,17 +30,17 @@ namespace VALRELIO.Services.Dictionary
             {
                 // Converted once on first read and cached, so repeated reads return the same list
                 // instance.
-                if (Object.Equals(_multiLangPropertis, null))
+                if (Object.Equals(_multiLangProperties, null))
                 {
-                    _multiLangPropertis = new List<MultiLangInfo>();
+                    _multiLangProperties = new List<MultiLangInfo>();
                     foreach (var langInfo in _item.MultiLangProperties)
                     {
                         // LangID becomes a string here; the other fields are copied as they are.
-                        _multiLangPropertis.Add(new MultiLangInfo { Value = langInfo.Value, LangName = langInfo.LangName, LangID = langInfo.LangID.ToString(), DefaultValue = langInfo.DefaultValue, DefaultDesc = langInfo.DefaultDesc, Desc = langInfo.Desc });
+                        _multiLangProperties.Add(new MultiLangInfo { Value = langInfo.Value, LangName = langInfo.LangName, LangID = langInfo.LangID.ToString(), DefaultValue = langInfo.DefaultValue, DefaultDesc = langInfo.DefaultDesc, Desc = langInfo.Desc });
                     }
                 }
 
-                return _multiLangPropertis;
+                return _multiLangProperties;
             }
         }
         public string ItemGuid
